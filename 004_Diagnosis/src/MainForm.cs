@@ -421,7 +421,7 @@ namespace Diagnosis
             // The list is rebuilt from scratch on every refresh, so old rows must go first or they
             // would pile up.
             this.digitalIOListView.Items.Clear();
-            for (int port = 0; port < this.msxe.DigIOPortNb; port++)
+            for (int port = 0; port < (int)this.msxe.DigIOPortNb; port++)
             {
                 ulong outputsShortCircuit = 0;
                 ulong outputsPowersupply = 0;
@@ -473,7 +473,7 @@ namespace Diagnosis
                 Console.WriteLine("Power supply: " + outputsPowersupply.ToString("X"));
                 // One row is added per channel the port reports. Mask bits above ChannelNumber are
                 // never read.
-                for (int i = 0; i < currentPort.ChannelNumber; i++)
+                for (int i = 0; i < (int)currentPort.ChannelNumber; i++)
                 {
                     bool shortCircuit = false;
                     bool powerSupply = false;

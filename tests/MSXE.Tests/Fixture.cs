@@ -1,0 +1,85 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MSXE.Tests
+{
+    /// <summary>Starts the stand-in once for every test; its state is shared as it is for users.</summary>
+    public class DeviceFixture : IDisposable
+    {
+        public readonly MsxeDevice.Device Device = new MsxeDevice.Device();
+
+        public DeviceFixture()
+        {
+            Device.Start();
+        }
+
+        public void Dispose()
+        {
+            Device.Stop();
+        }
+    }
+
+    [CollectionDefinition("device")]
+    public class DeviceCollection : ICollectionFixture<DeviceFixture>
+    {
+    }
+
+    /// <summary>Drives a form through its own private handlers and fields, as its controls would.</summary>
+    public static class Ui
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static Form Open(Type formType)
+        {
+            Form form = (Form)Activator.CreateInstance(formType, true);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Get<T>(object target, string field)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, Any);
+                if (info != null)
+                    return (T)info.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, field);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            try
+            {
+                return target.GetType().GetMethod(method, Any).Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Calls an event handler of the form, as a click on its control does.</summary>
+        public static void Click(object form, string handler)
+        {
+            Call(form, handler, form, EventArgs.Empty);
+        }
+
+        /// <summary>Pumps the form's messages until the condition holds (background workers complete through them).</summary>
+        public static void WaitFor(Func<bool> condition, int milliseconds = 15000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    throw new TimeoutException("the form did not reach the expected state");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+    }
+}
