@@ -16,6 +16,7 @@ namespace MsxeDevice
         private readonly ulong[] shortWired = new ulong[2];
         private readonly ulong[] shortCircuitLatch = new ulong[2];
         private readonly ulong[] noPowerSupply = new ulong[2];
+        /// <summary>The outputs of port 1 that are on, bit k for channel 8 + k.</summary>
         private ulong outputLatch;
 
         public int PortCount
@@ -74,6 +75,28 @@ namespace MsxeDevice
             {
                 ulong port = a.U("ulPort");
                 return Known(port) ? Device.Status(0, "ulValue", noPowerSupply[port]) : Device.Status(Device.EINVAL, "ulValue", 0UL);
+            };
+            operations["DigitalIOReadPort"] = a =>
+            {
+                ulong port = a.U("ulPort");
+                if (!Known(port))
+                    return Device.Status(Device.EINVAL, "ulValue", 0UL);
+                // Port 0 reads the loopback of port 1's outputs; port 1 reads its output latch.
+                return Device.Status(0, "ulValue", outputLatch);
+            };
+            operations["DigitalIOWriteChannel"] = a =>
+            {
+                ulong channel = a.U("ulChannel"), state = a.U("ulState");
+                ulong port = channel / ChannelsPerPort, bit = 1UL << (int)(channel % ChannelsPerPort);
+                if (!Known(port) || (directions[port] & bit) == 0 || state > 1)
+                    return Device.Result(Device.EINVAL);
+                if (state == 1 && (shortWired[port] & bit) != 0)
+                    shortCircuitLatch[port] |= bit;
+                else if (state == 1)
+                    outputLatch |= bit;
+                else
+                    outputLatch &= ~bit;
+                return Device.Result(0);
             };
             operations["DigitalIORearmOutputsShortCircuit"] = a =>
             {

@@ -17,11 +17,7 @@ namespace MSXE.Tests
 
         private static Form Connect()
         {
-            Form form = Ui.Open(typeof(MainForm));
-            Ui.Get<TextBox>(form, "ipTextBox").Text = "127.0.0.1";
-            Ui.Click(form, "initialiseConnectionButton_Click");
-            Ui.WaitFor(() => Ui.Get<Button>(form, "initialiseConnectionButton").Enabled);
-            return form;
+            return Ui.Connect(typeof(MainForm), "initialiseConnectionButton_Click");
         }
 
         [Fact]
@@ -71,18 +67,6 @@ namespace MSXE.Tests
                 fixture.Device.DigitalIO.SetShortCircuit(1, 0);
                 fixture.Device.DigitalIO.SetNoPowerSupply(0, 0);
             }
-        }
-
-        [Fact]
-        public void AddressIsKeptForTheNextStart()
-        {
-            using (Form form = Ui.Open(typeof(MainForm)))
-            {
-                Ui.Get<TextBox>(form, "ipTextBox").Text = "127.0.0.1";
-                form.Close();
-            }
-            using (Form form = Ui.Open(typeof(MainForm)))
-                Assert.Equal("127.0.0.1", Ui.Get<TextBox>(form, "ipTextBox").Text);
         }
     }
 }

@@ -4,6 +4,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// Windows Forms under Mono is not safe across threads: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MSXE.Tests
 {
     /// <summary>Starts the stand-in once for every test; its state is shared as it is for users.</summary>
@@ -37,6 +40,16 @@ namespace MSXE.Tests
             Form form = (Form)Activator.CreateInstance(formType, true);
             form.Show();
             Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Opens the form, types 127.0.0.1 as the address and connects with the given handler.</summary>
+        public static Form Connect(Type formType, string handler)
+        {
+            Form form = Open(formType);
+            Get<TextBox>(form, "ipTextBox").Text = "127.0.0.1";
+            Click(form, handler);
+            WaitFor(() => Get<Button>(form, "initialiseConnectionButton").Enabled);
             return form;
         }
 
