@@ -980,7 +980,7 @@ namespace IndexLogic
             ulong compareLogicSynchro = 0;
 
             //Call the web method to get all the parameters of the sinus/cosinus channel
-            retval = msxe.SinCosGetConfiguration((ulong)channelComboBox.SelectedIndex, out initialisationState, out signalPeriodInEu, out resolution, out indexState, out indexAction, out indexEdgeNb, out compareLogicState, out compareLogicValueInEu, out compareLogicValueFormat, out compareLogicMode, out compareLogicSynchro, out error);
+            retval = msxe.SinCosGetConfiguration((ulong)channelComboBox.SelectedIndex, out initialisationState, out signalPeriodInEu, out resolution, out indexState, out indexEdgeNb, out indexAction, out compareLogicState, out compareLogicValueInEu, out compareLogicValueFormat, out compareLogicMode, out compareLogicSynchro, out error);
             // On failure no control is updated, and the panel keeps showing the last values read
             // for whichever channel was shown before.
             if (retval != 0)

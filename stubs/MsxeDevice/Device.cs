@@ -22,11 +22,13 @@ namespace MsxeDevice
         private Thread thread;
 
         public readonly DigitalIO DigitalIO = new DigitalIO();
+        public readonly SinCos SinCos = new SinCos();
 
         public Device()
         {
             operations["GetModuleType"] = a => Status(0, "pui8ModuleType", Encoding.ASCII.GetBytes(ModuleType));
             DigitalIO.Register(operations);
+            SinCos.Register(operations);
         }
 
         /// <summary>The sResponse form: {iReturnValue, syserrno}, then the out parts as name, value pairs.</summary>

@@ -9,6 +9,8 @@ namespace MSXE.Tests
         /// <summary>The address typed is saved when the window closes and shown at the next start.</summary>
         [Theory]
         [InlineData(typeof(Diagnosis.MainForm))]
+        [InlineData(typeof(IndexLogic.MainForm))]
+        [InlineData(typeof(InitialiseReadClear.MainForm))]
         [InlineData(typeof(ReadDigitalInputs.MainForm))]
         [InlineData(typeof(SetDigitalOutputs.MainForm))]
         public void AddressIsKeptForTheNextStart(Type formType)
