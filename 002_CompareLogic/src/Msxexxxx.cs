@@ -27,6 +27,18 @@ namespace CompareLogic
     /// </summary>
     public class Msxexxxx : Msxe
     {
+        /// <summary>
+        /// The codes Msxe and Msxexxxx methods return.
+        /// </summary>
+        public enum Msxexxxx_Return_Codes
+        {
+            Msxexxxx_Function_Success = 0,
+            Msxexxxx_Function_Configuration_Error = -1,
+            Msxexxxx_Function_System_Error = -2,
+            Msxexxxx_Function_Incompatibility_Error = -3,
+            Msxexxxx_Function_Connection_Error = -4
+        }
+
         MSXExxxx sysWeb;
         UInt64 sinCosChannelNb;
 
