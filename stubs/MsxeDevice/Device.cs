@@ -23,12 +23,14 @@ namespace MsxeDevice
 
         public readonly DigitalIO DigitalIO = new DigitalIO();
         public readonly SinCos SinCos = new SinCos();
+        public readonly Transducers Transducers = new Transducers();
 
         public Device()
         {
             operations["GetModuleType"] = a => Status(0, "pui8ModuleType", Encoding.ASCII.GetBytes(ModuleType));
             DigitalIO.Register(operations);
             SinCos.Register(operations);
+            Transducers.Register(operations);
         }
 
         /// <summary>The sResponse form: {iReturnValue, syserrno}, then the out parts as name, value pairs.</summary>
