@@ -9,6 +9,7 @@ namespace MSXE.Tests
         /// <summary>The address typed is saved when the window closes and shown at the next start.</summary>
         [Theory]
         [InlineData(typeof(CompareLogic.MainForm))]
+        [InlineData(typeof(Database.MainForm))]
         [InlineData(typeof(Diagnosis.MainForm))]
         [InlineData(typeof(IndexLogic.MainForm))]
         [InlineData(typeof(InitialiseReadClear.MainForm))]
