@@ -20,6 +20,8 @@ namespace Monitor
 		private DataClient client;
 		// The file to write the results
 		private TextWriter writer;
+		// The channels of the running acquisition, in the order of their values in a packet
+		private List<int> channels;
 		
 		#endregion
 		
@@ -376,6 +378,7 @@ namespace Monitor
 
 			// Start the background worker that will read from the client, write data to file
 			// and refresh the "Value"
+			this.channels = indexes;
 			this.writerBackgroundWorker.RunWorkerAsync(new WriterParams(this.writer, this.client, indexes));
 		}
 		
@@ -534,15 +537,18 @@ namespace Monitor
         {
             // The packet received
             DataClientEventArgs packet = (DataClientEventArgs)e.UserState;
+			// After Stop the rows stay at "Waiting data...", even for packets drained after it.
+			if(this.writerBackgroundWorker.CancellationPending) return;
 
 			// Refresh all selected channels
 			for(int i = 0; i < (packet.data.Length - 8) / 4; ++i)
 			{
 				// The number of values comes from the packet length. A 20-byte packet gives (20 -
-				// 8) / 4 = 3 values, at offsets 8, 12 and 16.
+				// 8) / 4 = 3 values, at offsets 8, 12 and 16. Value i belongs to the i-th selected
+				// channel, so with channels 1 and 3 selected they go to rows 1 and 3.
 				float value = BitConverter.ToSingle(packet.data, 8 + i * 4);
 	
-				this.valueListView.Items[i].SubItems[1].Text = value.ToString("F4");
+				this.valueListView.Items[this.channels[i]].SubItems[1].Text = value.ToString("F4");
 			}
         }
 		

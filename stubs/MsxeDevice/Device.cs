@@ -24,6 +24,7 @@ namespace MsxeDevice
         public readonly DigitalIO DigitalIO = new DigitalIO();
         public readonly SinCos SinCos = new SinCos();
         public readonly Transducers Transducers = new Transducers();
+        public readonly Acquisition Acquisition = new Acquisition();
 
         public Device()
         {
@@ -31,6 +32,7 @@ namespace MsxeDevice
             DigitalIO.Register(operations);
             SinCos.Register(operations);
             Transducers.Register(operations);
+            Acquisition.Register(operations);
         }
 
         /// <summary>The sResponse form: {iReturnValue, syserrno}, then the out parts as name, value pairs.</summary>
@@ -54,6 +56,7 @@ namespace MsxeDevice
             listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:5555/");
             listener.Start();
+            Acquisition.Start();
             thread = new Thread(Serve) { IsBackground = true };
             thread.Start();
         }
@@ -61,6 +64,7 @@ namespace MsxeDevice
         public void Stop()
         {
             listener.Close();
+            Acquisition.Stop();
             thread.Join(2000);
         }
 

@@ -13,6 +13,7 @@ namespace MSXE.Tests
         [InlineData(typeof(Diagnosis.MainForm))]
         [InlineData(typeof(IndexLogic.MainForm))]
         [InlineData(typeof(InitialiseReadClear.MainForm))]
+        [InlineData(typeof(Monitor.MainForm))]
         [InlineData(typeof(ReadDigitalInputs.MainForm))]
         [InlineData(typeof(SetDigitalOutputs.MainForm))]
         public void AddressIsKeptForTheNextStart(Type formType)
