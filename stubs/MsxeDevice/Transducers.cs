@@ -68,7 +68,8 @@ namespace MsxeDevice
         /// <summary>
         /// The calibration data of a finished run: the secondary gain brings the transducer's full
         /// range signal (Veff x sensitivity x range) to 10 V, the feedback gain brings Veff to 10 V,
-        /// each as a coarse power of two and a fine step of 1/256; the feedback offset is the
+        /// each as a coarse power of two and a fine step of 1/256 (0..255; a gain below 1 is the
+        /// lowest pair, coarse 0 and fine 0); the feedback offset is the
         /// nominal frequency in kHz; the correction factors (per thousand) weigh the user position
         /// against the two halves of the range.
         /// </summary>
@@ -91,7 +92,7 @@ namespace MsxeDevice
 
         private static ulong Fine(double gain)
         {
-            return (ulong)Math.Round((gain / Math.Pow(2, Coarse(gain)) - 1) * 256);
+            return gain < 1 ? 0 : Math.Min(255UL, (ulong)Math.Round((gain / Math.Pow(2, Coarse(gain)) - 1) * 256));
         }
 
         private static readonly string[] CalibrationFields =

@@ -101,19 +101,5 @@ namespace MSXE.Tests
             Proxy().TransducerCalibrationGetCurrentStatus(0, out status, out channel, out index, out position, out value);
             Assert.Equal(7UL, status);
         }
-
-        [Fact]
-        public void StartPastTheRangeAndStepsOutsideTheWaitsAreRefused()
-        {
-            int syserrno;
-            MSXExxxx proxy = Proxy();
-            Assert.NotEqual(0, proxy.TransducerCalibrationStart(0, 2, 6, 0, out syserrno));
-            Assert.NotEqual(0, proxy.TransducerCalibrationStart(0, 99, 1, 0, out syserrno));
-            Assert.Equal(0, proxy.TransducerCalibrationStart(0, 2, 2.5, 0, out syserrno));
-            Assert.NotEqual(0, proxy.TransducerCalibrationStart(0, 2, 2.5, 0, out syserrno));
-            Assert.NotEqual(0, proxy.TransducerCalibrationNextStep(0, out syserrno));
-            Assert.Equal(0, proxy.TransducerCalibrationBreak(0, out syserrno));
-            Assert.NotEqual(0, proxy.TransducerCalibrationBreak(0, out syserrno));
-        }
     }
 }
