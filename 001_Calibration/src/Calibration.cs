@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using Calibration.MXCommon_WebReference;
 using Calibration.MSXExxxx_WebReference;
 using System.Text;
@@ -220,25 +221,27 @@ namespace Calibration
         }
 
         /// <summary>
-        /// Checks each of the four octets for an empty field and then for a value from 0 to 255. It
+        /// Checks each of the four octets for a decimal number and then for a value from 0 to 255. It
         /// then points both proxies at port 5555 of that address and lists the channels.
         /// </summary>
         private void B_Connect_Click(object sender, System.EventArgs e)
         {
             ulong ulNbrOfChannels = 0;
+            ulong ulOctet;
 
             ArrayList   Channels;
 
-            if ((TB_IPAddress_0.Text.ToString() == "") || 
-                (TB_IPAddress_1.Text.ToString() == "") ||
-                (TB_IPAddress_2.Text.ToString() == "") ||
-                (TB_IPAddress_3.Text.ToString() == ""))
+            // NumberStyles.None takes digits only, so an empty octet or one with a letter, a sign
+            // or a space is refused here.
+            if (!UInt64.TryParse(TB_IPAddress_0.Text, NumberStyles.None, null, out ulOctet) || 
+                !UInt64.TryParse(TB_IPAddress_1.Text, NumberStyles.None, null, out ulOctet) ||
+                !UInt64.TryParse(TB_IPAddress_2.Text, NumberStyles.None, null, out ulOctet) ||
+                !UInt64.TryParse(TB_IPAddress_3.Text, NumberStyles.None, null, out ulOctet))
             {
                 MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            // Convert.ToUInt64 throws on text that is not a decimal number. These checks sit
-            // outside the try block below.
+            // Every octet holds digits only here, so Convert.ToUInt64 cannot throw.
             if ((Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) < 256))
             {
                 if ((Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) < 256))
@@ -447,6 +450,11 @@ namespace Calibration
                     {
                         MessageBox.Show("TransducerCalibrationBreak Error : " + RetValue.ToString(), "Function error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
+                    else
+                    {
+                        // Polling may have stopped on a failed read; the break status ends the run.
+                        T_Calibration.Enabled = true;
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -477,12 +485,16 @@ namespace Calibration
                 Response = MSXExxxx.TransducerCalibrationGetCurrentStatus(0, out ulStatus, out ulChannelIndex, out ulSelectionIndex, out dPosition, out dCalibrationValue);
                 if (Response.iReturnValue != 0)
                 {
+                    // Polling stops on a failed read, so the message is shown once; a successful
+                    // break starts it again.
+                    T_Calibration.Enabled = false;
                     MessageBox.Show("TransducerCalibrationGetCurrentStatus Error : " + Response.iReturnValue.ToString(), "Function error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
             }
             catch (Exception ex)
             {
+                T_Calibration.Enabled = false;
                 MessageBox.Show("TransducerCalibrationGetCurrentStatus Exception occur : " + ex.Message, "Function error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
