@@ -38,7 +38,7 @@ namespace CompareLogic
             // because only the success branch enables them again.
             this.sinusCosinusGroupBox.Enabled = false;
 
-            // The address is also given as the worker argument.
+            // The worker connects to the address given as its argument.
             this.connectionBackgroundWorker.RunWorkerAsync(this.ipTextBox.Text);
         }
 
@@ -70,7 +70,7 @@ namespace CompareLogic
             int retval = 0;
             string error = string.Empty;
 
-            Msxexxxx msxe = new Msxexxxx(this.ipTextBox.Text);
+            Msxexxxx msxe = new Msxexxxx((string)e.Argument);
             retval = msxe.Connect(out error);
 
             e.Result = new ConnectionWorkerResult(msxe, retval, error);

@@ -91,6 +91,7 @@ namespace CompareLogic
             if (uiTemp == 0)
             {
                 // fail to connect properly
+                connectionState = 0;
                 return -3;
             }
 

@@ -31,6 +31,12 @@ namespace MSXE.Tests
         }
 
         [Fact]
+        public void ConnectWorkUsesTheAddressItIsHanded()
+        {
+            Assert.Equal(0, Ui.ConnectWork(typeof(MainForm)));
+        }
+
+        [Fact]
         public void InitialiseShowsCompareLogicAndReleaseClearsIt()
         {
             using (Form form = Connect())

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -51,6 +52,21 @@ namespace MSXE.Tests
             Click(form, handler);
             WaitFor(() => Get<Button>(form, "initialiseConnectionButton").Enabled);
             return form;
+        }
+
+        /// <summary>
+        /// Runs the form's connection work as its worker does, handed 127.0.0.1 while the box holds
+        /// other text (as when it is edited after the click), and returns the code it connected with.
+        /// </summary>
+        public static int ConnectWork(Type formType)
+        {
+            using (Form form = Open(formType))
+            {
+                Get<TextBox>(form, "ipTextBox").Text = "";
+                DoWorkEventArgs work = new DoWorkEventArgs("127.0.0.1");
+                Call(form, "connectionBackgroundWorker_DoWork", null, work);
+                return Get<int>(work.Result, "retval");
+            }
         }
 
         public static T Get<T>(object target, string field)
