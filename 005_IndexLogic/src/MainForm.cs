@@ -736,7 +736,7 @@ namespace IndexLogic
             string error = string.Empty;
 
             //Instantiation of a Msxexxxx object
-            Msxexxxx msxe = new Msxexxxx( ipTextBox.Text );
+            Msxexxxx msxe = new Msxexxxx( (string)e.Argument );
 
             //Open the connection
             retval = msxe.Connect(out error);
@@ -754,7 +754,8 @@ namespace IndexLogic
         /// <param name="e">Auto generated parameter</param>
         void connectionBackgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            ConnectionWorkerResult connectionWorkerResult = (ConnectionWorkerResult)e.Result;
+            // Work that threw has no result; its exception is reported like any other error (-5).
+            ConnectionWorkerResult connectionWorkerResult = (e.Error != null) ? new ConnectionWorkerResult(null, -5, e.Error.Message) : (ConnectionWorkerResult)e.Result;
 
             //A problem occurred when opening the connection
             if (connectionWorkerResult.retval != 0)

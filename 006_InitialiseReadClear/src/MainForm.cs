@@ -86,7 +86,7 @@ namespace InitialiseReadClear
         {
             int retval = 0;
             string error = string.Empty;
-            Msxexxxx msxe = new Msxexxxx(ipTextBox.Text);
+            Msxexxxx msxe = new Msxexxxx((string)e.Argument);
 
             // Connect to the selected IP address
             retval = msxe.Connect(out error);

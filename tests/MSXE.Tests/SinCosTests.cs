@@ -44,6 +44,12 @@ namespace MSXE.Tests
         }
 
         [Fact]
+        public void ConnectWorkUsesTheAddressItIsHanded()
+        {
+            Assert.Equal(0, Ui.ConnectWork(typeof(InitialiseReadClear.MainForm)));
+        }
+
+        [Fact]
         public void InitialiseShowsMaximalInputFrequencyAndReadGrowsUntilCleared()
         {
             using (Form form = Connect())
@@ -139,6 +145,12 @@ namespace MSXE.Tests
                 Assert.Equal(2, Ui.Get<ComboBox>(form, "channelComboBox").Items.Count);
                 Assert.Equal("1 (Initialised)", Ui.Get<TextBox>(form, "initialisationStateTextBox").Text);
             }
+        }
+
+        [Fact]
+        public void ConnectWorkUsesTheAddressItIsHanded()
+        {
+            Assert.Equal(0, Ui.ConnectWork(typeof(IndexLogic.MainForm)));
         }
 
         [Fact]
