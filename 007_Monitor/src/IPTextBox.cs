@@ -60,9 +60,9 @@ namespace Monitor
                 {
                     int intAux = 0;
 
-                    // Empty groups fail to parse, but TryParse accepts surrounding spaces and a
-                    // leading sign, so " 1.+2.3.4" passes.
-                    if (Int32.TryParse(strAux, out intAux) == false)
+                    // NumberStyles.None takes digits only: empty groups, surrounding spaces and a
+                    // leading sign, as in " 1.+2.3.4", fail to parse.
+                    if (Int32.TryParse(strAux, System.Globalization.NumberStyles.None, null, out intAux) == false)
                     {
                         return false;
                     }

@@ -104,7 +104,7 @@ namespace Monitor
 			string error = string.Empty;
 			
 			// Create an instance of the sensor
-			Msxexxxx msxe = new Msxexxxx(this.ipTextBox.Text);
+			Msxexxxx msxe = new Msxexxxx((string)e.Argument);
 			
 			// Connect the MSX-E snesor
 			retval = msxe.Connect(out error);
