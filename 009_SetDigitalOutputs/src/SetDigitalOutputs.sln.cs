@@ -167,8 +167,9 @@ namespace SetDigitalOutputs
 		private void digitalIODataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			// Programmatic changes while the grid is rebuilt also raise CellValueChanged; skipping
-			// them here keeps the hardware from being written during initialisation.
-			if (!initialised)
+			// them here keeps the hardware from being written during initialisation. Only the
+			// State column switches an output; an edit of the Index or Port text does not.
+			if (!initialised || e.ColumnIndex != stateActionColumn.Index)
 				return;
 
 			// The grid holds only channels configured as outputs, so a row index is an output
@@ -182,7 +183,7 @@ namespace SetDigitalOutputs
 			string error = string.Empty;
 
 			// The cell value is a non-null bool here because the commit above has just stored the
-			// user's tick or untick.
+			// user's tick or untick in this State cell.
 			if ((bool)cell.Value)
 			{
 				state = DigitalIO.DigitalIOState.DIG_IO_STATE_1;

@@ -79,6 +79,18 @@ namespace MSXE.Tests
         }
 
         [Fact]
+        public void EditingTheIndexTextOfALowOutputLeavesItLow()
+        {
+            using (Form writer = ConnectWriter())
+            {
+                DataGridView outputs = Ui.Get<DataGridView>(writer, "digitalIODataGridView");
+                Assert.Null(outputs.Rows[4].Cells[1].Value);
+                outputs.Rows[4].Cells[0].Value = "12a";
+                Assert.Null(outputs.Rows[4].Cells[1].Value);
+            }
+        }
+
+        [Fact]
         public void WritingAnInputChannelIsASystemError()
         {
             SetDigitalOutputs.Msxexxxx msxe = new SetDigitalOutputs.Msxexxxx("127.0.0.1");
