@@ -365,13 +365,16 @@ namespace Diagnosis
 		
 		private void connectionBackgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
-			ConnectionWorkerResult result = (ConnectionWorkerResult) e.Result;
+			// Work that threw has no result; its exception is reported like any other error (-5).
+			ConnectionWorkerResult result = (e.Error != null) ? new ConnectionWorkerResult(null, -5, e.Error.Message) : (ConnectionWorkerResult) e.Result;
 			if (result.retval != 0)
 			{
 				string message = string.Empty;
 				this.actionToolStripProgressBar.Visible = false;
 				this.actionToolStripStatusLabel.Text = "Error occurred.";
 				this.systemInformationTextBox.Text = string.Empty;
+				// An earlier connection is kept, so Refresh and Rearm come back for it.
+				this.digitalIOGroupBox.Enabled = (this.msxe != null);
 				// Negative return codes map to fixed messages. Only -2 and unknown codes append
 				// the text the library reported.
 				switch (result.retval)
@@ -449,6 +452,13 @@ namespace Diagnosis
                         error = "An error occured: " + error;
                         break;
                 }
+                if (retval != 0)
+                {
+                    // A failed test leaves its mask at 0; the port is not listed as OK.
+                    MessageBox.Show(error, "Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 retval = this.msxe.DigitalIOTestOutputsPowerSupply(
                     (ulong)port, out outputsPowersupply, out error);
                 switch (retval)
@@ -468,6 +478,12 @@ namespace Diagnosis
                     default:
                         error = "An error occured: " + error;
                         break;
+                }
+                if (retval != 0)
+                {
+                    MessageBox.Show(error, "Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 Console.WriteLine("Short-Circuit: " + outputsShortCircuit.ToString("X"));
                 Console.WriteLine("Power supply: " + outputsPowersupply.ToString("X"));

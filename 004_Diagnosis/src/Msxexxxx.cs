@@ -61,7 +61,10 @@ namespace Diagnosis
             // A module that reports no channels is refused with -3, the same code used for a SOAP
             // header fault.
             if(tmp == 0)
+            {
+                connectionState = 0;
                 return -3;
+            }
 
             // Get the number of Digital IO ports
             ret = DigitalIOGetNumberOfPorts(out tmp, out error);
@@ -72,7 +75,10 @@ namespace Diagnosis
             }
             digIOPortNb = tmp;
             if(tmp == 0)
+            {
+                connectionState = 0;
                 return -3;
+            }
 
             // Get the Digital IO port info
             ports = new List<DigitalIOPort>();
