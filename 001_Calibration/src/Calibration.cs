@@ -242,13 +242,13 @@ namespace Calibration
                 return;
             }
             // Every octet holds digits only here, so Convert.ToUInt64 cannot throw.
-            if ((Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) < 256))
+            if ((Convert.ToUInt64(TB_IPAddress_0.Text, 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_0.Text, 10) < 256))
             {
-                if ((Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) < 256))
+                if ((Convert.ToUInt64(TB_IPAddress_1.Text, 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_1.Text, 10) < 256))
                 {
-                    if ((Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10) < 256))
+                    if ((Convert.ToUInt64(TB_IPAddress_2.Text, 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_2.Text, 10) < 256))
                     {
-                        if ((Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10) < 256))
+                        if ((Convert.ToUInt64(TB_IPAddress_3.Text, 10) >= 0) && (Convert.ToUInt64(TB_IPAddress_3.Text, 10) < 256))
                         {
                             // Channel selection and start stay disabled until the channel count
                             // has been read successfully, so a failed connect leaves them off.
@@ -476,13 +476,12 @@ namespace Calibration
             ulong ulSelectionIndex = 0;
             ulong ulChannelIndex = 0;
             double dCalibrationValue = 0;
-            // This local hides the field of the same name and receives the module's reported
-            // position. The prompt in state 4 reads the field explicitly.
-            double dPosition = 0;  
+            // The position the module reports; the prompt in state 4 shows the field dPosition.
+            double dReportedPosition = 0;  
 
             try
             {
-                Response = MSXExxxx.TransducerCalibrationGetCurrentStatus(0, out ulStatus, out ulChannelIndex, out ulSelectionIndex, out dPosition, out dCalibrationValue);
+                Response = MSXExxxx.TransducerCalibrationGetCurrentStatus(0, out ulStatus, out ulChannelIndex, out ulSelectionIndex, out dReportedPosition, out dCalibrationValue);
                 if (Response.iReturnValue != 0)
                 {
                     // Polling stops on a failed read, so the message is shown once; a successful
@@ -564,8 +563,7 @@ namespace Calibration
             if ((ulStatus == 4) && (ulLastStatus != 4))
             {
                 TB_CalibrationStatus.Text = TB_CalibrationStatus.Text + "Null position calibration conclude" + Environment.NewLine;
-                // Uses the field this.dPosition, half the range chosen at start, not the local
-                // dPosition that shadows it inside this method.
+                // dPosition is half the range chosen at start.
                 TB_CalibrationStatus.Text = TB_CalibrationStatus.Text + "Set the transducer connected to channel " + ulChannelIndex.ToString() + " to position " + this.dPosition.ToString("G4") + "mm and click next" + Environment.NewLine;
                 B_NextStep.Enabled = true;
                 T_Color.Enabled = true;
