@@ -78,11 +78,11 @@ namespace CompareLogic
 
         private void connectionBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            ConnectionWorkerResult convertResult = (ConnectionWorkerResult)e.Result;
+            ConnectionWorkerResult result = (ConnectionWorkerResult)e.Result;
 
             // On failure the status label stays visible with the error text, and the system
             // information is cleared.
-            if (convertResult.retval != (int)Msxexxxx.Msxexxxx_Return_Codes.Msxexxxx_Function_Success)
+            if (result.retval != (int)Msxexxxx.Msxexxxx_Return_Codes.Msxexxxx_Function_Success)
             {
                 string errorMessage = string.Empty;
 
@@ -91,14 +91,14 @@ namespace CompareLogic
 
                 this.systemInformationTextBox.Text = string.Empty;
 
-                switch (convertResult.retval)
+                switch (result.retval)
                 {
                     case (int)Msxexxxx.Msxexxxx_Return_Codes.Msxexxxx_Function_Configuration_Error:
                         errorMessage = "The selected IP address is wrong. Please change it and retry.";
                         break;
 
                     case (int)Msxexxxx.Msxexxxx_Return_Codes.Msxexxxx_Function_System_Error:
-                        errorMessage = "A system error occured: " + convertResult.error;
+                        errorMessage = "A system error occured: " + result.error;
                         break;
 
                     case (int)Msxexxxx.Msxexxxx_Return_Codes.Msxexxxx_Function_Incompatibility_Error:
@@ -110,7 +110,7 @@ namespace CompareLogic
                         break;
 
                     default:
-                        errorMessage = "An error occured: " + convertResult.error;
+                        errorMessage = "An error occured: " + result.error;
                         break;
                 }
 
@@ -120,19 +120,19 @@ namespace CompareLogic
             {
                 // The new connection replaces this.msxe only on success. A failed attempt leaves
                 // the field as it was.
-                this.msxe = convertResult.msxe;
+                this.msxe = result.msxe;
 
                 this.actionToolStripProgressBar.Visible = false;
-                this.actionToolStripStatusLabel.Text = "Connection opened with the system: " + convertResult.msxe.IPAddress;
+                this.actionToolStripStatusLabel.Text = "Connection opened with the system: " + result.msxe.IPAddress;
 
-                this.systemInformationTextBox.Text = convertResult.msxe.SystemType;
+                this.systemInformationTextBox.Text = result.msxe.SystemType;
                 this.sinusCosinusGroupBox.Enabled = true;
 
                 // Setting DataSource selects the first channel when the list is not empty, which
                 // raises SelectedIndexChanged and reads that channel. This line must stay after
                 // this.msxe is assigned. With zero channels the index stays -1, and the refresh
                 // returns without doing anything.
-                this.channelComboBox.DataSource = this.GetChannelDataSource(convertResult.msxe.SinCosChannelNb);
+                this.channelComboBox.DataSource = this.GetChannelDataSource(result.msxe.SinCosChannelNb);
             }
             // Re-enabled on both paths so the user can retry or reconnect.
             this.initialiseConnectionButton.Enabled = true;

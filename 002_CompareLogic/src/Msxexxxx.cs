@@ -174,7 +174,7 @@ namespace CompareLogic
                                             out UInt64 compareLogicSynchro,
                                             out string error)
         {
-            UInt64 uiResolution = 0, uiSignalPeriod = 0;
+            UInt64 syserrno = 0, ulErrorParam = 0;
             error = string.Empty;
             initialisationState = 0;
             signalPeriod = 0;
@@ -198,7 +198,7 @@ namespace CompareLogic
             {
                 DefaultResponse response = sysWeb.SinCosGetConfiguration(channel, 0, 0, out initialisationState, out signalPeriod, out resolution, out indexState,
                     out indexEdge, out indexAction, out compareLogicState, out compareLogicValue, out compareLogicValueFormat, out compareLogicMode,
-                    out compareLogicSynchro, out uiResolution, out uiSignalPeriod);
+                    out compareLogicSynchro, out syserrno, out ulErrorParam);
                 // On -2 the outputs keep whatever the service wrote into them.
                 if (response.iReturnValue != 0)
                 {
