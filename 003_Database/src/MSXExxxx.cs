@@ -55,14 +55,14 @@ namespace Database
                     return -2;
                 }
 
-                for (UInt64 l = 0; l < count; l++)
+                for (UInt64 i = 0; i < count; i++)
                 {
                     // The name arrives as raw bytes and is decoded as ASCII. Bytes above 127
                     // become '?', and zero bytes stay in the string as '\0' characters.
-                    string n = (new ASCIIEncoding()).GetString(infos[l].cName);
-                    items.Add(new TransducerDatabaseItem(infos[l].ulTransducerIndex, n, infos[l].ulType,
-                                infos[l].dRange, infos[l].ulNominalFrequency, infos[l].dVeff,
-                                        infos[l].dSensitivity, infos[l].ulImpedance));
+                    string name = (new ASCIIEncoding()).GetString(infos[i].cName);
+                    items.Add(new TransducerDatabaseItem(infos[i].ulTransducerIndex, name, infos[i].ulType,
+                                infos[i].dRange, infos[i].ulNominalFrequency, infos[i].dVeff,
+                                        infos[i].dSensitivity, infos[i].ulImpedance));
                 }
             }
             catch (Exception ex)
@@ -85,11 +85,11 @@ namespace Database
 
             try
             {
-                int slot = 0;
+                int syserrno = 0;
                 // The argument order differs from the field order: veff comes before range, and
                 // sensitivity comes before frequency.
                 int resp = sys.TransducerDataBaseAdd(item.index, item.name, item.type, item.veff,
-                    item.range, item.sensitivity, item.frequency, item.impedance, 0, out slot);
+                    item.range, item.sensitivity, item.frequency, item.impedance, 0, out syserrno);
                 if (resp != 0)
                 {
                     error = "TransducerDataBaseAdd error: " + resp.ToString();
@@ -115,8 +115,8 @@ namespace Database
 
             try
             {
-                int slot = 0;
-                int resp = sys.TransducerDataBaseDelete(index, 0, out slot);
+                int syserrno = 0;
+                int resp = sys.TransducerDataBaseDelete(index, 0, out syserrno);
                 if (resp != 0)
                 {
                     error = "TransducerDataBaseDelete error: " + resp.ToString();
