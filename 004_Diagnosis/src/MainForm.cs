@@ -505,10 +505,10 @@ namespace Diagnosis
                     {
                         powerSupply = true;
                     }
-                    System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem(new string[] {	((int)(row)).ToString(),
+                    System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem(new string[] {	row.ToString(),
                         (shortCircuit? "Short-Circuit!" : "OK"),
                         (powerSupply? "No power supply!" : "OK"),
-                        ((int)(port)).ToString()});
+                        port.ToString()});
                     if (shortCircuit)
                     {
                         item.SubItems[1].BackColor = Color.Red;
