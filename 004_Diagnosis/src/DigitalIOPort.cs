@@ -12,11 +12,11 @@ namespace Diagnosis
 		/// </summary>
 		private UInt64 channelNumber;
 		/// <summary>
-		/// The number of available input channels
+		/// The mask of available input channels
 		/// </summary>
 		private UInt64 availableInputs;
 		/// <summary>
-		/// The number of available onput channels
+		/// The mask of available output channels
 		/// </summary>
 		private UInt64 availableOutputs;
 		/// <summary>
@@ -27,8 +27,8 @@ namespace Diagnosis
 		/// Constructor
 		/// </summary>
 		/// <param name="index">Index of port</param>
-		/// <param name="availableInputs">Number of available input channels</param>
-		/// <param name="availableOutputs">Number of available output channels</param>
+		/// <param name="availableInputs">Mask of available input channels</param>
+		/// <param name="availableOutputs">Mask of available output channels</param>
 		public DigitalIOPort(UInt64 index, UInt64 availableInputs, UInt64 availableOutputs)
 		{
 			this.index = index;
@@ -57,14 +57,14 @@ namespace Diagnosis
 			get { return index; }
 		}
 		/// <summary>
-		/// The number of available input channels
+		/// The mask of available input channels
 		/// </summary>
 		public UInt64 AvailableInputs
 		{
 			get { return availableInputs; }
 		}
 		/// <summary>
-		/// The number of available onput channels
+		/// The mask of available output channels
 		/// </summary>
 		public UInt64 AvailableOutputs
 		{
