@@ -19,10 +19,10 @@ namespace IndexLogic
         public override int Connect(out string error)
         {
             ulong channelNb = 0;
-            int num = base.Connect(out error);
-            if (num != 0)
+            int retval = base.Connect(out error);
+            if (retval != 0)
             {
-                return num;
+                return retval;
             }
             this.sysWeb = new IndexLogic.MSXExxxxWeb.MSXExxxx();
             try
@@ -41,11 +41,11 @@ namespace IndexLogic
             // Runs only after connectionState is set by the base connect; if the channel query
             // fails, the state is dropped to 0 so later calls return -1 instead of using an
             // unchecked proxy.
-            num = this.SinCosGetNumberOfChannels(out channelNb, out error);
-            if (num != 0)
+            retval = this.SinCosGetNumberOfChannels(out channelNb, out error);
+            if (retval != 0)
             {
                 this.connectionState = 0;
-                return num;
+                return retval;
             }
             this.sinCosChannelNb = channelNb;
 
