@@ -116,8 +116,8 @@ namespace InitialiseReadClear
 
 			try
 			{
-				byte[] arrayToPass = null;
-				MXCommonWeb.DefaultResponse response = this.commonWeb.GetModuleType(out arrayToPass);
+				byte[] moduleTypeBytes = null;
+				MXCommonWeb.DefaultResponse response = this.commonWeb.GetModuleType(out moduleTypeBytes);
 
 				if(response.iReturnValue != 0)
 				{
@@ -129,7 +129,7 @@ namespace InitialiseReadClear
 				}
         
 				// The module returns the type as bytes, which are read as ASCII text.
-				moduleType = System.Text.Encoding.ASCII.GetString(arrayToPass);
+				moduleType = System.Text.Encoding.ASCII.GetString(moduleTypeBytes);
 			}
 			catch(System.Web.Services.Protocols.SoapHeaderException)
 			{
