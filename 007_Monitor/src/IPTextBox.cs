@@ -46,28 +46,28 @@ namespace Monitor
 
 
                 // First we determine that there are 4 groups...
-                string[] aux = thisText.Split('.');
+                string[] groups = thisText.Split('.');
 
                 // Splitting on dots means "1.2.3" gives three groups and "1.2.3.4." gives five,
                 // and both are rejected.
-                if (aux.Length != 4)
+                if (groups.Length != 4)
                 {
                     return false;
                 }
 
                 // Then we determine that each group is an integer between 0 - 255
-                foreach (string strAux in aux)
+                foreach (string group in groups)
                 {
-                    int intAux = 0;
+                    int value = 0;
 
                     // NumberStyles.None takes digits only: empty groups, surrounding spaces and a
                     // leading sign, as in " 1.+2.3.4", fail to parse.
-                    if (Int32.TryParse(strAux, System.Globalization.NumberStyles.None, null, out intAux) == false)
+                    if (Int32.TryParse(group, System.Globalization.NumberStyles.None, null, out value) == false)
                     {
                         return false;
                     }
 
-                    if ((intAux < 0) || (intAux > 255))
+                    if ((value < 0) || (value > 255))
                     {
                         return false;
                     }
