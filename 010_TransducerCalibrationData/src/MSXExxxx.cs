@@ -96,14 +96,14 @@ namespace TransducerCalibrationData
             }
 
             ulong nbTransducers = 0;
-            TransducerCalibrationData.MSXExxxxWeb.TransducerCalibrationInfo[] response = null;
+            TransducerCalibrationData.MSXExxxxWeb.TransducerCalibrationInfo[] calibrationInfos = null;
 
             try
             {
-                TransducerCalibrationData.MSXExxxxWeb.DefaultResponse errorRes = this.sys.TransducerGetChannelTransducersCalibrationDataList(channel, 0, out nbTransducers, out response);
-                if (errorRes.iReturnValue != 0)
+                TransducerCalibrationData.MSXExxxxWeb.DefaultResponse response = this.sys.TransducerGetChannelTransducersCalibrationDataList(channel, 0, out nbTransducers, out calibrationInfos);
+                if (response.iReturnValue != 0)
                 {
-                    error = "TransducerGetChannelTransducersCalibrationDataList error: " + errorRes.iReturnValue;
+                    error = "TransducerGetChannelTransducersCalibrationDataList error: " + response.iReturnValue;
                     return -2;
                 }
                 // Assigned only after the call succeeds, so on a -2, -3 or -1 result the caller's
@@ -115,9 +115,9 @@ namespace TransducerCalibrationData
                 for (ulong i = 0; i < nbTransducers; ++i)
                 {
                     calibrationData.Add(new TransducerCalibration(
-                        response[i].ulUsed, response[i].ulCalibrated, response[i].ulTransducerIndex, response[i].ulSecGainCoarse
-                        , response[i].ulSecGainFine, response[i].ulFeedbackGainCoarse, response[i].ulFeedbackGainFine, response[i].ulFeedbackOffset
-                        , response[i].ulCorrectionFactorLeft, response[i].ulCorrectionFactorRight));
+                        calibrationInfos[i].ulUsed, calibrationInfos[i].ulCalibrated, calibrationInfos[i].ulTransducerIndex, calibrationInfos[i].ulSecGainCoarse
+                        , calibrationInfos[i].ulSecGainFine, calibrationInfos[i].ulFeedbackGainCoarse, calibrationInfos[i].ulFeedbackGainFine, calibrationInfos[i].ulFeedbackOffset
+                        , calibrationInfos[i].ulCorrectionFactorLeft, calibrationInfos[i].ulCorrectionFactorRight));
                 }
             }
             catch (Exception ex)
